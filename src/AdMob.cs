@@ -12,12 +12,14 @@ public class AdMob : MonoBehaviour
         RequestBanner();
     }
 
+    // The banner view outlives the scene, so a second Start destroys the earlier one first.
+    static BannerView bannerView;
+
     //バナー枠を作ってアドを表示
     private void RequestBanner()
     {
-        // The banner view is held only in a local variable, so nothing here can hide or destroy it
-        // later.
-        BannerView bannerView = new BannerView("ca-app-pub-0000000000000000/0000000000", AdSize.Banner, AdPosition.TopLeft);
+        if (bannerView != null) bannerView.Destroy();
+        bannerView = new BannerView("ca-app-pub-0000000000000000/0000000000", AdSize.Banner, AdPosition.TopLeft);
         AdRequest request = new AdRequest.Builder().Build();
         bannerView.LoadAd(request);
         

@@ -26,5 +26,7 @@ namespace GoogleMobileAds.Api
         public BannerView(string adUnitId, AdSize adSize, AdPosition position) { banner = adUnitId + " " + adSize + " " + position; }
 
         public void LoadAd(AdRequest request) { Console.WriteLine("BannerView.LoadAd: " + banner); }
+
+        public void Destroy() { Console.WriteLine("BannerView.Destroy: " + banner); }
     }
 }

@@ -19,9 +19,11 @@ public class ScriptTests
     [Fact]
     public void AdMobStartInitialisesBeforeLoadingTheBanner()
     {
-        Assert.Equal("MobileAds.Initialize: ca-app-pub-0000000000000000~0000000000\n"
-            + "BannerView.LoadAd: ca-app-pub-0000000000000000/0000000000 Banner TopLeft\n",
-            Output(() => typeof(AdMob).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new AdMob(), null)));
+        Action start = () => typeof(AdMob).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new AdMob(), null);
+        string banner = "ca-app-pub-0000000000000000/0000000000 Banner TopLeft\n";
+        Assert.Equal("MobileAds.Initialize: ca-app-pub-0000000000000000~0000000000\nBannerView.LoadAd: " + banner, Output(start));
+        // The scene is loaded again: the earlier banner is destroyed before the new one loads.
+        Assert.EndsWith("BannerView.Destroy: " + banner + "BannerView.LoadAd: " + banner, Output(start));
     }
 
     [Fact]
